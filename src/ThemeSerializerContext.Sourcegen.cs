@@ -1,0 +1,13 @@
+namespace MudBlazor.ThemeManager.Extensions
+{
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.MudTheme))]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.Shadow))]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.LayoutProperties))]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.ZIndex))]
+    [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.PseudoCss))]
+    internal sealed partial class ThemeSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
+    {
+    }
+}
+#pragma warning restore CS8765
+#nullable restore
