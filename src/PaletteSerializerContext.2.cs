@@ -13,7 +13,7 @@ namespace MudBlazor.ThemeManager.Extensions
 
     internal sealed partial class PaletteSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
-        private void PaletteLightSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::MudBlazor.PaletteLight? value)
+        internal void PaletteLightSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::MudBlazor.Palette? value)
         {
             if (value is null)
             {
@@ -355,7 +355,7 @@ namespace MudBlazor.ThemeManager.Extensions
 
             return properties;
         }
-        private void MudColorSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::MudBlazor.Utilities.MudColor? value)
+        internal void MudColorSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::MudBlazor.Utilities.MudColor? value)
         {
             if (value is null)
             {
@@ -435,7 +435,7 @@ namespace MudBlazor.ThemeManager.Extensions
         public PaletteSerializerContext(JsonSerializerOptions options) : base(options)
         {
         }
-        private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+        internal static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(JsonSerializerOptions options, out JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
         {
             JsonConverter? converter = GetRuntimeConverterForType(typeof(TJsonMetadataType), options);
             if (converter != null)

@@ -5,7 +5,6 @@ namespace MudBlazor.ThemeManager.Extensions
     /// <summary>
     /// Provides metadata about the <see cref="global::MudBlazor.Palette"/> type to support optimized metadata retrieval.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "9.0.11.11010")]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.Palette))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.PaletteDark))]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::MudBlazor.PaletteLight))]
@@ -84,7 +83,7 @@ namespace MudBlazor.ThemeManager.Extensions
             return properties;
         }
 
-        private static JsonPropertyInfo CreatePropertyInfo<T>(JsonSerializerOptions options, bool isProperty, Type declaringType, string propertyName, Func<object, T> getter, Action<object, T> setter, Func<global::System.Reflection.ICustomAttributeProvider> attributeProviderFactory)
+        internal static JsonPropertyInfo CreatePropertyInfo<T>(JsonSerializerOptions options, bool isProperty, Type declaringType, string propertyName, Func<object, T> getter, Action<object, T> setter, Func<global::System.Reflection.ICustomAttributeProvider> attributeProviderFactory)
         {
             var values = new JsonPropertyInfoValues<T>
             {

@@ -3,9 +3,9 @@ using System.Text.Json.Serialization.Metadata;
 
 namespace MudBlazor.ThemeManager.Extensions
 {
-    [JsonSerializable(typeof(global::MudBlazor.ThemeManager.Extensions.Palette))]
-    [JsonSerializable(typeof(global::MudBlazor.ThemeManager.Extensions.PaletteDark))]
-    [JsonSerializable(typeof(global::MudBlazor.ThemeManager.Extensions.PaletteLight))]
+    [JsonSerializable(typeof(global::MudBlazor.Palette))]
+    [JsonSerializable(typeof(global::MudBlazor.PaletteDark))]
+    [JsonSerializable(typeof(global::MudBlazor.PaletteLight))]
     internal sealed partial class PaletteSerializerContext : JsonSerializerContext, IJsonTypeInfoResolver
     {
     }

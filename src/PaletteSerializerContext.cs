@@ -21,8 +21,6 @@ namespace MudBlazor.ThemeManager.Extensions
         JsonTypeInfo<Palette> _Palette;
         JsonTypeInfo<PaletteDark> _PaletteDark;
         JsonTypeInfo<PaletteLight> _PaletteLight;
-        JsonTypeInfo<MudColor> _MudColor;
-        JsonTypeInfo<string> _String;
 
         const BindingFlags InstanceMemberBindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
@@ -62,13 +60,57 @@ namespace MudBlazor.ThemeManager.Extensions
                 {
                     ObjectCreator = null,
                     ObjectWithParameterizedConstructorCreator = null,
-                    PropertyMetadataInitializer = _ => PalettePropInit(options),
+                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PaletteLightPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
                     ConstructorAttributeProviderFactory = null,
-                    SerializeHandler = PaletteSerializeHandler
+                    SerializeHandler = PaletteLightSerializeHandler
                 };
 
                 jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Palette>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        JsonTypeInfo<PaletteDark> Create_PaletteDark(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<PaletteDark>(options, out JsonTypeInfo<PaletteDark> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<PaletteDark> objectInfo = new JsonObjectInfoValues<PaletteDark>
+                {
+                    ObjectCreator = static () => new PaletteDark(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PaletteLightPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = static () => typeof(PaletteDark).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
+                    SerializeHandler = PaletteLightSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<PaletteDark>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        JsonTypeInfo<PaletteLight> Create_PaletteLight(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<PaletteLight>(options, out JsonTypeInfo<PaletteLight> jsonTypeInfo))
+            {
+                JsonObjectInfoValues<PaletteLight> objectInfo = new JsonObjectInfoValues<PaletteLight>
+                {
+                    ObjectCreator = static () => new PaletteLight(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PaletteLightPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = static () => typeof(PaletteLight).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
+                    SerializeHandler = PaletteLightSerializeHandler
+                };
+
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<PaletteLight>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = null;
             }
 

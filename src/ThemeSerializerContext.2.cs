@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using System.Text.Json.Serialization.Metadata;
+using static MudBlazor.ThemeManager.Extensions.PaletteSerializerContext;
 
 namespace MudBlazor.ThemeManager.Extensions;
 

@@ -374,8 +374,8 @@ sealed partial class ThemeSerializerContext : JsonSerializerContext, IJsonTypeIn
             JsonObjectInfoValues<CaptionTypography> objectInfo = new JsonObjectInfoValues<CaptionTypography>
             {
                 ObjectCreator = static () => new CaptionTypography(),
-                PropertyMetadataInitializer = _ => CaptionTypographyPropInit(options),
-                SerializeHandler = CaptionTypographySerializeHandler,
+                PropertyMetadataInitializer = _ => BaseTypographyPropInit(options),
+                SerializeHandler = BaseTypographySerializeHandler,
                 ConstructorAttributeProviderFactory = () => typeof(CaptionTypography).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, Array.Empty<Type>(), modifiers: null)!,
             };
 

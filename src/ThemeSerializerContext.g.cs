@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 
 namespace MudBlazor.ThemeManager.Extensions
@@ -21,10 +20,10 @@ namespace MudBlazor.ThemeManager.Extensions
                 {
                     ObjectCreator = static () => new global::MudBlazor.Subtitle2Typography(),
                     ObjectWithParameterizedConstructorCreator = null,
-                    PropertyMetadataInitializer = _ => Subtitle2TypographyPropInit(options),
+                    PropertyMetadataInitializer = _ => BaseTypographyPropInit(options),
                     ConstructorParameterMetadataInitializer = null,
                     ConstructorAttributeProviderFactory = static () => typeof(global::MudBlazor.Subtitle2Typography).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, Array.Empty<global::System.Type>(), null),
-                    SerializeHandler = Subtitle2TypographySerializeHandler
+                    SerializeHandler = BaseTypographySerializeHandler
                 };
 
                 jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<global::MudBlazor.Subtitle2Typography>(options, objectInfo);
@@ -35,7 +34,7 @@ namespace MudBlazor.ThemeManager.Extensions
             return jsonTypeInfo;
         }
 
-        private static JsonPropertyInfo[] Subtitle2TypographyPropInit(JsonSerializerOptions options)
+        private static JsonPropertyInfo[] BaseTypographyPropInit(JsonSerializerOptions options)
         {
             JsonPropertyInfo[] properties = new JsonPropertyInfo[6];
 
@@ -163,7 +162,7 @@ namespace MudBlazor.ThemeManager.Extensions
             return properties;
         }
 
-        private void Subtitle2TypographySerializeHandler(Utf8JsonWriter writer, global::MudBlazor.Subtitle2Typography? value)
+        private void BaseTypographySerializeHandler(Utf8JsonWriter writer, global::MudBlazor.BaseTypography? value)
         {
             if (value == null)
             {

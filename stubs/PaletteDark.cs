@@ -1,0 +1,6 @@
+// Stand-in for the outside library's dark palette.
+namespace MudBlazor;
+
+public class PaletteDark : Palette
+{
+}
