@@ -75,46 +75,32 @@ namespace MudBlazor.ThemeManager.Extensions
         }
 
         JsonTypeInfo<PaletteDark> Create_PaletteDark(JsonSerializerOptions options)
-        {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<PaletteDark>(options, out JsonTypeInfo<PaletteDark> jsonTypeInfo))
-            {
-                JsonObjectInfoValues<PaletteDark> objectInfo = new JsonObjectInfoValues<PaletteDark>
-                {
-                    ObjectCreator = static () => new PaletteDark(),
-                    ObjectWithParameterizedConstructorCreator = null,
-                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PaletteLightPropInit(options),
-                    ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(PaletteDark).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-                    SerializeHandler = PaletteLightSerializeHandler
-                };
-
-                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<PaletteDark>(options, objectInfo);
-                jsonTypeInfo.NumberHandling = null;
-            }
-
-            jsonTypeInfo.OriginatingResolver = this;
-            return jsonTypeInfo;
-        }
+            => CreateObjectInfo<PaletteDark>(this, options, ThemeSerializerContext.PaletteLightPropInit, PaletteLightSerializeHandler);
 
         JsonTypeInfo<PaletteLight> Create_PaletteLight(JsonSerializerOptions options)
+            => CreateObjectInfo<PaletteLight>(this, options, ThemeSerializerContext.PaletteLightPropInit, PaletteLightSerializeHandler);
+
+        // The metadata of a class made by its parameterless constructor, in the form above; it serves both contexts.
+        internal static JsonTypeInfo<T> CreateObjectInfo<T>(JsonSerializerContext context, JsonSerializerOptions options, Func<JsonSerializerOptions, JsonPropertyInfo[]> propInit, Action<Utf8JsonWriter, T> serializeHandler)
+            where T : new()
         {
-            if (!TryGetTypeInfoForRuntimeCustomConverter<PaletteLight>(options, out JsonTypeInfo<PaletteLight> jsonTypeInfo))
+            if (!TryGetTypeInfoForRuntimeCustomConverter<T>(options, out JsonTypeInfo<T> jsonTypeInfo))
             {
-                JsonObjectInfoValues<PaletteLight> objectInfo = new JsonObjectInfoValues<PaletteLight>
+                JsonObjectInfoValues<T> objectInfo = new JsonObjectInfoValues<T>
                 {
-                    ObjectCreator = static () => new PaletteLight(),
+                    ObjectCreator = static () => new T(),
                     ObjectWithParameterizedConstructorCreator = null,
-                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PaletteLightPropInit(options),
+                    PropertyMetadataInitializer = _ => propInit(options),
                     ConstructorParameterMetadataInitializer = null,
-                    ConstructorAttributeProviderFactory = static () => typeof(PaletteLight).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-                    SerializeHandler = PaletteLightSerializeHandler
+                    ConstructorAttributeProviderFactory = static () => typeof(T).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
+                    SerializeHandler = serializeHandler
                 };
 
-                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<PaletteLight>(options, objectInfo);
+                jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<T>(options, objectInfo);
                 jsonTypeInfo.NumberHandling = null;
             }
 
-            jsonTypeInfo.OriginatingResolver = this;
+            jsonTypeInfo.OriginatingResolver = context;
             return jsonTypeInfo;
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
@@ -18,8 +17,6 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
 {
     private static readonly JsonSerializerOptions s_defaultOptions = new();
     public static ThemeSerializerContext Default { get; } = new ThemeSerializerContext(new JsonSerializerOptions(s_defaultOptions));
-
-    private const BindingFlags InstanceMemberBindingFlags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
     private static readonly JsonEncodedText PropName_PaletteLight = JsonEncodedText.Encode("PaletteLight");
     private static readonly JsonEncodedText PropName_PaletteDark = JsonEncodedText.Encode("PaletteDark");
@@ -210,48 +207,31 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     public JsonTypeInfo<MudTheme> MudTheme => _MudTheme ??= (JsonTypeInfo<MudTheme>)Options.GetTypeInfo(typeof(MudTheme));
 
     private JsonTypeInfo<MudTheme> Create_MudTheme(JsonSerializerOptions options)
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<MudTheme>(options, out JsonTypeInfo<MudTheme> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<MudTheme> objectInfo = new()
-            {
-                ObjectCreator = static () => new MudTheme(),
-                PropertyMetadataInitializer = _ => MudThemePropInit(options),
-                SerializeHandler = MudThemeSerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(MudTheme).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<MudTheme>(this, options, MudThemePropInit, MudThemeSerializeHandler);
 
     private static JsonPropertyInfo[] MudThemePropInit(JsonSerializerOptions options) =>
         [
             PaletteSerializerContext.CreatePropertyInfo<PaletteLight>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "PaletteLight",
                 getter: static obj => ((MudTheme)obj).PaletteLight, setter: static (obj, value) => ((MudTheme)obj).PaletteLight = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("PaletteLight", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("PaletteLight")!),
             PaletteSerializerContext.CreatePropertyInfo<PaletteDark>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "PaletteDark",
                 getter: static obj => ((MudTheme)obj).PaletteDark, setter: static (obj, value) => ((MudTheme)obj).PaletteDark = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("PaletteDark", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("PaletteDark")!),
             PaletteSerializerContext.CreatePropertyInfo<Shadow>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "Shadows",
                 getter: static obj => ((MudTheme)obj).Shadows, setter: static (obj, value) => ((MudTheme)obj).Shadows = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("Shadows", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("Shadows")!),
             PaletteSerializerContext.CreatePropertyInfo<Typography>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "Typography",
                 getter: static obj => ((MudTheme)obj).Typography, setter: static (obj, value) => ((MudTheme)obj).Typography = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("Typography", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("Typography")!),
             PaletteSerializerContext.CreatePropertyInfo<LayoutProperties>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "LayoutProperties",
                 getter: static obj => ((MudTheme)obj).LayoutProperties, setter: static (obj, value) => ((MudTheme)obj).LayoutProperties = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("LayoutProperties", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("LayoutProperties")!),
             PaletteSerializerContext.CreatePropertyInfo<ZIndex>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "ZIndex",
                 getter: static obj => ((MudTheme)obj).ZIndex, setter: static (obj, value) => ((MudTheme)obj).ZIndex = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("ZIndex", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("ZIndex")!),
             PaletteSerializerContext.CreatePropertyInfo<PseudoCss>(options, isProperty: true, declaringType: typeof(MudTheme), propertyName: "PseudoCss",
                 getter: static obj => ((MudTheme)obj).PseudoCss, setter: static (obj, value) => ((MudTheme)obj).PseudoCss = value,
-                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("PseudoCss", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(MudTheme).GetProperty("PseudoCss")!),
         ];
 
     private void MudThemeSerializeHandler(Utf8JsonWriter writer, MudTheme? value)
@@ -283,52 +263,18 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     public JsonTypeInfo<PaletteDark> PaletteDark => _PaletteDark ??= (JsonTypeInfo<PaletteDark>)Options.GetTypeInfo(typeof(PaletteDark));
 
     private JsonTypeInfo<PaletteDark> Create_PaletteDark(JsonSerializerOptions options)
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<PaletteDark>(options, out JsonTypeInfo<PaletteDark> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<PaletteDark> objectInfo = new()
-            {
-                ObjectCreator = static () => new PaletteDark(),
-                PropertyMetadataInitializer = _ => PaletteLightPropInit(options),
-                SerializeHandler = PaletteDarkSerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(PaletteDark).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<PaletteDark>(this, options, PaletteLightPropInit, PaletteDarkSerializeHandler);
 
     public JsonTypeInfo<Shadow> Shadow => _Shadow ??= (JsonTypeInfo<Shadow>)Options.GetTypeInfo(typeof(Shadow));
 
     private JsonTypeInfo<Shadow> Create_Shadow(JsonSerializerOptions options)
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<Shadow>(options, out JsonTypeInfo<Shadow> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<Shadow> objectInfo = new()
-            {
-                ObjectCreator = static () => new Shadow(),
-                PropertyMetadataInitializer = _ => ShadowPropInit(options),
-                SerializeHandler = ShadowSerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(Shadow).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<Shadow>(this, options, ShadowPropInit, ShadowSerializeHandler);
 
     private static JsonPropertyInfo[] ShadowPropInit(JsonSerializerOptions options) =>
         [
             PaletteSerializerContext.CreatePropertyInfo<string[]>(options, isProperty: true, declaringType: typeof(Shadow), propertyName: "Elevation",
                 getter: static obj => ((Shadow)obj).Elevation, setter: static (obj, value) => ((Shadow)obj).Elevation = value,
-                attributeProviderFactory: static () => typeof(Shadow).GetProperty("Elevation", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Shadow).GetProperty("Elevation")!),
         ];
 
     private void ShadowSerializeHandler(Utf8JsonWriter writer, Shadow? value)
@@ -348,45 +294,28 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     public JsonTypeInfo<LayoutProperties> LayoutProperties => _LayoutProperties ??= (JsonTypeInfo<LayoutProperties>)Options.GetTypeInfo(typeof(LayoutProperties));
 
     private JsonTypeInfo<LayoutProperties> Create_LayoutProperties(JsonSerializerOptions options)
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<LayoutProperties>(options, out JsonTypeInfo<LayoutProperties> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<LayoutProperties> objectInfo = new()
-            {
-                ObjectCreator = static () => new LayoutProperties(),
-                PropertyMetadataInitializer = _ => LayoutPropertiesPropInit(options),
-                SerializeHandler = LayoutPropertiesSerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(LayoutProperties).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<LayoutProperties>(this, options, LayoutPropertiesPropInit, LayoutPropertiesSerializeHandler);
 
     private static JsonPropertyInfo[] LayoutPropertiesPropInit(JsonSerializerOptions options) =>
         [
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(LayoutProperties), propertyName: "DefaultBorderRadius",
                 getter: static obj => ((LayoutProperties)obj).DefaultBorderRadius, setter: static (obj, value) => ((LayoutProperties)obj).DefaultBorderRadius = value,
-                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DefaultBorderRadius", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DefaultBorderRadius")!),
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(LayoutProperties), propertyName: "DrawerMiniWidthLeft",
                 getter: static obj => ((LayoutProperties)obj).DrawerMiniWidthLeft, setter: static (obj, value) => ((LayoutProperties)obj).DrawerMiniWidthLeft = value,
-                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerMiniWidthLeft", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerMiniWidthLeft")!),
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(LayoutProperties), propertyName: "DrawerMiniWidthRight",
                 getter: static obj => ((LayoutProperties)obj).DrawerMiniWidthRight, setter: static (obj, value) => ((LayoutProperties)obj).DrawerMiniWidthRight = value,
-                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerMiniWidthRight", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerMiniWidthRight")!),
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(LayoutProperties), propertyName: "DrawerWidthLeft",
                 getter: static obj => ((LayoutProperties)obj).DrawerWidthLeft, setter: static (obj, value) => ((LayoutProperties)obj).DrawerWidthLeft = value,
-                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerWidthLeft", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerWidthLeft")!),
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(LayoutProperties), propertyName: "DrawerWidthRight",
                 getter: static obj => ((LayoutProperties)obj).DrawerWidthRight, setter: static (obj, value) => ((LayoutProperties)obj).DrawerWidthRight = value,
-                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerWidthRight", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("DrawerWidthRight")!),
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(LayoutProperties), propertyName: "AppbarHeight",
                 getter: static obj => ((LayoutProperties)obj).AppbarHeight, setter: static (obj, value) => ((LayoutProperties)obj).AppbarHeight = value,
-                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("AppbarHeight", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(LayoutProperties).GetProperty("AppbarHeight")!),
         ];
 
     private void LayoutPropertiesSerializeHandler(Utf8JsonWriter writer, LayoutProperties? value)
@@ -410,45 +339,28 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     public JsonTypeInfo<ZIndex> ZIndex => _ZIndex ??= (JsonTypeInfo<ZIndex>)Options.GetTypeInfo(typeof(ZIndex));
 
     private JsonTypeInfo<ZIndex> Create_ZIndex(JsonSerializerOptions options)
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<ZIndex>(options, out JsonTypeInfo<ZIndex> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<ZIndex> objectInfo = new()
-            {
-                ObjectCreator = static () => new ZIndex(),
-                PropertyMetadataInitializer = _ => ZIndexPropInit(options),
-                SerializeHandler = ZIndexSerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(ZIndex).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<ZIndex>(this, options, ZIndexPropInit, ZIndexSerializeHandler);
 
     private static JsonPropertyInfo[] ZIndexPropInit(JsonSerializerOptions options) =>
         [
             PaletteSerializerContext.CreatePropertyInfo<int>(options, isProperty: true, declaringType: typeof(ZIndex), propertyName: "Drawer",
                 getter: static obj => ((ZIndex)obj).Drawer, setter: static (obj, value) => ((ZIndex)obj).Drawer = value,
-                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Drawer", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Drawer")!),
             PaletteSerializerContext.CreatePropertyInfo<int>(options, isProperty: true, declaringType: typeof(ZIndex), propertyName: "Popover",
                 getter: static obj => ((ZIndex)obj).Popover, setter: static (obj, value) => ((ZIndex)obj).Popover = value,
-                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Popover", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Popover")!),
             PaletteSerializerContext.CreatePropertyInfo<int>(options, isProperty: true, declaringType: typeof(ZIndex), propertyName: "AppBar",
                 getter: static obj => ((ZIndex)obj).AppBar, setter: static (obj, value) => ((ZIndex)obj).AppBar = value,
-                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("AppBar", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("AppBar")!),
             PaletteSerializerContext.CreatePropertyInfo<int>(options, isProperty: true, declaringType: typeof(ZIndex), propertyName: "Dialog",
                 getter: static obj => ((ZIndex)obj).Dialog, setter: static (obj, value) => ((ZIndex)obj).Dialog = value,
-                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Dialog", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Dialog")!),
             PaletteSerializerContext.CreatePropertyInfo<int>(options, isProperty: true, declaringType: typeof(ZIndex), propertyName: "Snackbar",
                 getter: static obj => ((ZIndex)obj).Snackbar, setter: static (obj, value) => ((ZIndex)obj).Snackbar = value,
-                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Snackbar", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Snackbar")!),
             PaletteSerializerContext.CreatePropertyInfo<int>(options, isProperty: true, declaringType: typeof(ZIndex), propertyName: "Tooltip",
                 getter: static obj => ((ZIndex)obj).Tooltip, setter: static (obj, value) => ((ZIndex)obj).Tooltip = value,
-                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Tooltip", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(ZIndex).GetProperty("Tooltip")!),
         ];
 
     private void ZIndexSerializeHandler(Utf8JsonWriter writer, ZIndex? value)
@@ -472,30 +384,13 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     public JsonTypeInfo<PseudoCss> PseudoCss => _PseudoCss ??= (JsonTypeInfo<PseudoCss>)Options.GetTypeInfo(typeof(PseudoCss));
 
     private JsonTypeInfo<PseudoCss> Create_PseudoCss(JsonSerializerOptions options)
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<PseudoCss>(options, out JsonTypeInfo<PseudoCss> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<PseudoCss> objectInfo = new()
-            {
-                ObjectCreator = static () => new PseudoCss(),
-                PropertyMetadataInitializer = _ => PseudoCssPropInit(options),
-                SerializeHandler = PseudoCssSerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(PseudoCss).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<PseudoCss>(this, options, PseudoCssPropInit, PseudoCssSerializeHandler);
 
     private static JsonPropertyInfo[] PseudoCssPropInit(JsonSerializerOptions options) =>
         [
             PaletteSerializerContext.CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(PseudoCss), propertyName: "Scope",
                 getter: static obj => ((PseudoCss)obj).Scope, setter: static (obj, value) => ((PseudoCss)obj).Scope = value,
-                attributeProviderFactory: static () => typeof(PseudoCss).GetProperty("Scope", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(PseudoCss).GetProperty("Scope")!),
         ];
 
     private void PseudoCssSerializeHandler(Utf8JsonWriter writer, PseudoCss? value)
@@ -515,46 +410,46 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
         [
             PaletteSerializerContext.CreatePropertyInfo<DefaultTypography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Default",
                 getter: static obj => ((Typography)obj).Default, setter: static (obj, value) => ((Typography)obj).Default = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Default", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Default")!),
             PaletteSerializerContext.CreatePropertyInfo<H1Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "H1",
                 getter: static obj => ((Typography)obj).H1, setter: static (obj, value) => ((Typography)obj).H1 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("H1", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("H1")!),
             PaletteSerializerContext.CreatePropertyInfo<H2Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "H2",
                 getter: static obj => ((Typography)obj).H2, setter: static (obj, value) => ((Typography)obj).H2 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("H2", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("H2")!),
             PaletteSerializerContext.CreatePropertyInfo<H3Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "H3",
                 getter: static obj => ((Typography)obj).H3, setter: static (obj, value) => ((Typography)obj).H3 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("H3", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("H3")!),
             PaletteSerializerContext.CreatePropertyInfo<H4Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "H4",
                 getter: static obj => ((Typography)obj).H4, setter: static (obj, value) => ((Typography)obj).H4 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("H4", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("H4")!),
             PaletteSerializerContext.CreatePropertyInfo<H5Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "H5",
                 getter: static obj => ((Typography)obj).H5, setter: static (obj, value) => ((Typography)obj).H5 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("H5", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("H5")!),
             PaletteSerializerContext.CreatePropertyInfo<H6Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "H6",
                 getter: static obj => ((Typography)obj).H6, setter: static (obj, value) => ((Typography)obj).H6 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("H6", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("H6")!),
             PaletteSerializerContext.CreatePropertyInfo<Subtitle1Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Subtitle1",
                 getter: static obj => ((Typography)obj).Subtitle1, setter: static (obj, value) => ((Typography)obj).Subtitle1 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Subtitle1", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Subtitle1")!),
             PaletteSerializerContext.CreatePropertyInfo<Subtitle2Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Subtitle2",
                 getter: static obj => ((Typography)obj).Subtitle2, setter: static (obj, value) => ((Typography)obj).Subtitle2 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Subtitle2", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Subtitle2")!),
             PaletteSerializerContext.CreatePropertyInfo<Body1Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Body1",
                 getter: static obj => ((Typography)obj).Body1, setter: static (obj, value) => ((Typography)obj).Body1 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Body1", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Body1")!),
             PaletteSerializerContext.CreatePropertyInfo<Body2Typography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Body2",
                 getter: static obj => ((Typography)obj).Body2, setter: static (obj, value) => ((Typography)obj).Body2 = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Body2", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Body2")!),
             PaletteSerializerContext.CreatePropertyInfo<ButtonTypography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Button",
                 getter: static obj => ((Typography)obj).Button, setter: static (obj, value) => ((Typography)obj).Button = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Button", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Button")!),
             PaletteSerializerContext.CreatePropertyInfo<CaptionTypography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Caption",
                 getter: static obj => ((Typography)obj).Caption, setter: static (obj, value) => ((Typography)obj).Caption = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Caption", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Caption")!),
             PaletteSerializerContext.CreatePropertyInfo<OverlineTypography>(options, isProperty: true, declaringType: typeof(Typography), propertyName: "Overline",
                 getter: static obj => ((Typography)obj).Overline, setter: static (obj, value) => ((Typography)obj).Overline = value,
-                attributeProviderFactory: static () => typeof(Typography).GetProperty("Overline", InstanceMemberBindingFlags)!),
+                attributeProviderFactory: static () => typeof(Typography).GetProperty("Overline")!),
         ];
 
     private void TypographySerializeHandler(Utf8JsonWriter writer, Typography? value)
@@ -600,24 +495,7 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     // Every typography property is declared on BaseTypography: one PropInit and one handler serve each class.
     private JsonTypeInfo<TTypography> Create_BaseTypography<TTypography>(JsonSerializerOptions options)
         where TTypography : BaseTypography, new()
-    {
-        if (!TryGetTypeInfoForRuntimeCustomConverter<TTypography>(options, out JsonTypeInfo<TTypography> jsonTypeInfo))
-        {
-            JsonObjectInfoValues<TTypography> objectInfo = new()
-            {
-                ObjectCreator = static () => new TTypography(),
-                PropertyMetadataInitializer = _ => BaseTypographyPropInit(options),
-                SerializeHandler = BaseTypographySerializeHandler,
-                ConstructorAttributeProviderFactory = static () => typeof(TTypography).GetConstructor(InstanceMemberBindingFlags, binder: null, Type.EmptyTypes, modifiers: null),
-            };
-
-            jsonTypeInfo = JsonMetadataServices.CreateObjectInfo(options, objectInfo);
-            jsonTypeInfo.NumberHandling = null;
-        }
-
-        jsonTypeInfo.OriginatingResolver = this;
-        return jsonTypeInfo;
-    }
+        => PaletteSerializerContext.CreateObjectInfo<TTypography>(this, options, BaseTypographyPropInit, BaseTypographySerializeHandler);
 
     private JsonTypeInfo<string[]> Create_StringArray(JsonSerializerOptions options)
     {
