@@ -29,9 +29,10 @@ namespace MudBlazor.ThemeManager.Extensions
             info.OriginatingResolver = this;
             return info;
         }
+
         private JsonPropertyInfo[] Palette_PropertyInfos(JsonSerializerOptions options)
         {
-            var properties = new JsonPropertyInfo[107];
+            var properties = new JsonPropertyInfo[66];
 
             properties[0] = Create_Palette_Black(options);
             properties[1] = Create_Palette_White(options);
@@ -80,6 +81,25 @@ namespace MudBlazor.ThemeManager.Extensions
             properties[44] = Create_Palette_TertiaryDarken(options);
             properties[45] = Create_Palette_TertiaryLighten(options);
             properties[46] = Create_Palette_InfoDarken(options);
+            properties[47] = Create_Palette_InfoLighten(options);
+            properties[48] = Create_Palette_SuccessDarken(options);
+            properties[49] = Create_Palette_SuccessLighten(options);
+            properties[50] = Create_Palette_WarningDarken(options);
+            properties[51] = Create_Palette_WarningLighten(options);
+            properties[52] = Create_Palette_ErrorDarken(options);
+            properties[53] = Create_Palette_ErrorLighten(options);
+            properties[54] = Create_Palette_DarkDarken(options);
+            properties[55] = Create_Palette_DarkLighten(options);
+            properties[56] = Create_Palette_HoverOpacity(options);
+            properties[57] = Create_Palette_RippleOpacity(options);
+            properties[58] = Create_Palette_RippleOpacitySecondary(options);
+            properties[59] = Create_Palette_GrayDefault(options);
+            properties[60] = Create_Palette_GrayLight(options);
+            properties[61] = Create_Palette_GrayLighter(options);
+            properties[62] = Create_Palette_GrayDark(options);
+            properties[63] = Create_Palette_GrayDarker(options);
+            properties[64] = Create_Palette_OverlayDark(options);
+            properties[65] = Create_Palette_OverlayLight(options);
             return properties;
         }
 
@@ -378,6 +398,120 @@ namespace MudBlazor.ThemeManager.Extensions
         private JsonPropertyInfo Create_Palette_InfoDarken(JsonSerializerOptions options)
         {
             var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "InfoDarken", getter: static obj => ((global::MudBlazor.Palette)obj).InfoDarken, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).InfoDarken = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("InfoDarken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_InfoLighten(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "InfoLighten", getter: static obj => ((global::MudBlazor.Palette)obj).InfoLighten, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).InfoLighten = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("InfoLighten", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_SuccessDarken(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "SuccessDarken", getter: static obj => ((global::MudBlazor.Palette)obj).SuccessDarken, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).SuccessDarken = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("SuccessDarken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_SuccessLighten(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "SuccessLighten", getter: static obj => ((global::MudBlazor.Palette)obj).SuccessLighten, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).SuccessLighten = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("SuccessLighten", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_WarningDarken(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "WarningDarken", getter: static obj => ((global::MudBlazor.Palette)obj).WarningDarken, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).WarningDarken = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("WarningDarken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_WarningLighten(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "WarningLighten", getter: static obj => ((global::MudBlazor.Palette)obj).WarningLighten, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).WarningLighten = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("WarningLighten", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_ErrorDarken(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "ErrorDarken", getter: static obj => ((global::MudBlazor.Palette)obj).ErrorDarken, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).ErrorDarken = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("ErrorDarken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_ErrorLighten(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "ErrorLighten", getter: static obj => ((global::MudBlazor.Palette)obj).ErrorLighten, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).ErrorLighten = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("ErrorLighten", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_DarkDarken(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "DarkDarken", getter: static obj => ((global::MudBlazor.Palette)obj).DarkDarken, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).DarkDarken = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("DarkDarken", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_DarkLighten(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "DarkLighten", getter: static obj => ((global::MudBlazor.Palette)obj).DarkLighten, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).DarkLighten = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("DarkLighten", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_HoverOpacity(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<double>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "HoverOpacity", getter: static obj => ((global::MudBlazor.Palette)obj).HoverOpacity, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).HoverOpacity = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("HoverOpacity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(double), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_RippleOpacity(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<double>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "RippleOpacity", getter: static obj => ((global::MudBlazor.Palette)obj).RippleOpacity, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).RippleOpacity = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("RippleOpacity", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(double), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_RippleOpacitySecondary(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<double>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "RippleOpacitySecondary", getter: static obj => ((global::MudBlazor.Palette)obj).RippleOpacitySecondary, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).RippleOpacitySecondary = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("RippleOpacitySecondary", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(double), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_GrayDefault(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "GrayDefault", getter: static obj => ((global::MudBlazor.Palette)obj).GrayDefault, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).GrayDefault = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("GrayDefault", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_GrayLight(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "GrayLight", getter: static obj => ((global::MudBlazor.Palette)obj).GrayLight, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).GrayLight = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("GrayLight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_GrayLighter(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "GrayLighter", getter: static obj => ((global::MudBlazor.Palette)obj).GrayLighter, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).GrayLighter = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("GrayLighter", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_GrayDark(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "GrayDark", getter: static obj => ((global::MudBlazor.Palette)obj).GrayDark, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).GrayDark = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("GrayDark", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_GrayDarker(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "GrayDarker", getter: static obj => ((global::MudBlazor.Palette)obj).GrayDarker, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).GrayDarker = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("GrayDarker", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_OverlayDark(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "OverlayDark", getter: static obj => ((global::MudBlazor.Palette)obj).OverlayDark, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).OverlayDark = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("OverlayDark", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
+            return info;
+        }
+
+        private JsonPropertyInfo Create_Palette_OverlayLight(JsonSerializerOptions options)
+        {
+            var info = CreatePropertyInfo<string>(options, isProperty: true, declaringType: typeof(global::MudBlazor.Palette), propertyName: "OverlayLight", getter: static obj => ((global::MudBlazor.Palette)obj).OverlayLight, setter: static (obj, value) => ((global::MudBlazor.Palette)obj).OverlayLight = value, attributeProviderFactory: static () => typeof(global::MudBlazor.Palette).GetProperty("OverlayLight", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, typeof(string), global::System.Array.Empty<global::System.Type>(), null));
             return info;
         }
     }
