@@ -13,7 +13,7 @@ namespace MudBlazor.ThemeManager.Extensions
 
     internal sealed partial class PaletteSerializerContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
-        internal void PaletteLightSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::MudBlazor.Palette? value)
+        internal void PaletteSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::MudBlazor.Palette? value)
         {
             if (value is null)
             {

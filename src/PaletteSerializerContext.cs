@@ -60,10 +60,10 @@ namespace MudBlazor.ThemeManager.Extensions
                 {
                     ObjectCreator = null,
                     ObjectWithParameterizedConstructorCreator = null,
-                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PaletteLightPropInit(options),
+                    PropertyMetadataInitializer = _ => ThemeSerializerContext.PalettePropInit(options),
                     ConstructorParameterMetadataInitializer = null,
                     ConstructorAttributeProviderFactory = null,
-                    SerializeHandler = PaletteLightSerializeHandler
+                    SerializeHandler = PaletteSerializeHandler
                 };
 
                 jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<Palette>(options, objectInfo);
@@ -75,10 +75,10 @@ namespace MudBlazor.ThemeManager.Extensions
         }
 
         JsonTypeInfo<PaletteDark> Create_PaletteDark(JsonSerializerOptions options)
-            => CreateObjectInfo<PaletteDark>(this, options, ThemeSerializerContext.PaletteLightPropInit, PaletteLightSerializeHandler);
+            => CreateObjectInfo<PaletteDark>(this, options, ThemeSerializerContext.PalettePropInit, PaletteSerializeHandler);
 
         JsonTypeInfo<PaletteLight> Create_PaletteLight(JsonSerializerOptions options)
-            => CreateObjectInfo<PaletteLight>(this, options, ThemeSerializerContext.PaletteLightPropInit, PaletteLightSerializeHandler);
+            => CreateObjectInfo<PaletteLight>(this, options, ThemeSerializerContext.PalettePropInit, PaletteSerializeHandler);
 
         // The metadata of a class made by its parameterless constructor, in the form above; it serves both contexts.
         internal static JsonTypeInfo<T> CreateObjectInfo<T>(JsonSerializerContext context, JsonSerializerOptions options, Func<JsonSerializerOptions, JsonPropertyInfo[]> propInit, Action<Utf8JsonWriter, T> serializeHandler)

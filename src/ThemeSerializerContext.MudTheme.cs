@@ -201,8 +201,8 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     private void MudColorSerializeHandler(Utf8JsonWriter writer, MudColor? value)
         => PaletteSerializerContext.Default.MudColorSerializeHandler(writer, value);
 
-    private void PaletteLightSerializeHandler(Utf8JsonWriter writer, Palette? value)
-        => PaletteSerializerContext.Default.PaletteLightSerializeHandler(writer, value);
+    private void PaletteSerializeHandler(Utf8JsonWriter writer, Palette? value)
+        => PaletteSerializerContext.Default.PaletteSerializeHandler(writer, value);
 
     public JsonTypeInfo<MudTheme> MudTheme => _MudTheme ??= (JsonTypeInfo<MudTheme>)Options.GetTypeInfo(typeof(MudTheme));
 
@@ -244,7 +244,7 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
 
         writer.WriteStartObject();
         writer.WritePropertyName(PropName_PaletteLight);
-        PaletteLightSerializeHandler(writer, value.PaletteLight);
+        PaletteSerializeHandler(writer, value.PaletteLight);
         writer.WritePropertyName(PropName_PaletteDark);
         PaletteDarkSerializeHandler(writer, value.PaletteDark);
         writer.WritePropertyName(PropName_Shadows);
@@ -263,7 +263,7 @@ internal sealed partial class ThemeSerializerContext : JsonSerializerContext, IJ
     public JsonTypeInfo<PaletteDark> PaletteDark => _PaletteDark ??= (JsonTypeInfo<PaletteDark>)Options.GetTypeInfo(typeof(PaletteDark));
 
     private JsonTypeInfo<PaletteDark> Create_PaletteDark(JsonSerializerOptions options)
-        => PaletteSerializerContext.CreateObjectInfo<PaletteDark>(this, options, PaletteLightPropInit, PaletteDarkSerializeHandler);
+        => PaletteSerializerContext.CreateObjectInfo<PaletteDark>(this, options, PalettePropInit, PaletteDarkSerializeHandler);
 
     public JsonTypeInfo<Shadow> Shadow => _Shadow ??= (JsonTypeInfo<Shadow>)Options.GetTypeInfo(typeof(Shadow));
 

@@ -18,7 +18,7 @@ namespace MudBlazor.ThemeManager.Extensions{
         /// array. On read, entries are matched by name, so reordering changes the layout of the
         /// output but not what can be loaded.
         /// </summary>
-        internal static JsonPropertyInfo[] PaletteLightPropInit(JsonSerializerOptions options)
+        internal static JsonPropertyInfo[] PalettePropInit(JsonSerializerOptions options)
         {
             // The length must equal the number of slots filled below. There are 40 MudColor
             // colours in slots 0 to 39, 16 Darken and Lighten strings in 40 to 55, 3 doubles in 56

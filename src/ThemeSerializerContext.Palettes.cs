@@ -142,10 +142,10 @@ internal sealed partial class ThemeSerializerContext
             {
                 ObjectCreator = static () => new PaletteLight(),
                 ObjectWithParameterizedConstructorCreator = null,
-                PropertyMetadataInitializer = _ => PaletteLightPropInit(options),
+                PropertyMetadataInitializer = _ => PalettePropInit(options),
                 ConstructorParameterMetadataInitializer = null,
                 ConstructorAttributeProviderFactory = static () => typeof(PaletteLight).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, binder: null, System.Array.Empty<Type>(), modifiers: null),
-                SerializeHandler = PaletteLightSerializeHandler,
+                SerializeHandler = PaletteSerializeHandler,
             };
             jsonTypeInfo = JsonMetadataServices.CreateObjectInfo<PaletteLight>(options, objectInfo);
             // Compensates for generator hardcoding 'NumberHandling' arg to null.
