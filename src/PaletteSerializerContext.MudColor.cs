@@ -364,10 +364,10 @@ namespace MudBlazor.ThemeManager.Extensions
             }
 
             writer.WriteStartObject();
-            writer.WriteNumber(PropName_R, (int)value.R);
-            writer.WriteNumber(PropName_G, (int)value.G);
-            writer.WriteNumber(PropName_B, (int)value.B);
-            writer.WriteNumber(PropName_A, (int)value.A);
+            writer.WriteNumber(PropName_R, value.R);
+            writer.WriteNumber(PropName_G, value.G);
+            writer.WriteNumber(PropName_B, value.B);
+            writer.WriteNumber(PropName_A, value.A);
             writer.WriteEndObject();
         }
 

@@ -172,12 +172,12 @@ namespace MudBlazor.ThemeManager.Extensions
 
             writer.WriteStartObject();
             writer.WritePropertyName(PropName_FontFamily);
-            StringArraySerializeHandler(writer, ((global::MudBlazor.BaseTypography)value).FontFamily);
-            writer.WriteString(PropName_FontWeight, ((global::MudBlazor.BaseTypography)value).FontWeight);
-            writer.WriteString(PropName_FontSize, ((global::MudBlazor.BaseTypography)value).FontSize);
-            writer.WriteString(PropName_LineHeight, ((global::MudBlazor.BaseTypography)value).LineHeight);
-            writer.WriteString(PropName_LetterSpacing, ((global::MudBlazor.BaseTypography)value).LetterSpacing);
-            writer.WriteString(PropName_TextTransform, ((global::MudBlazor.BaseTypography)value).TextTransform);
+            StringArraySerializeHandler(writer, value.FontFamily);
+            writer.WriteString(PropName_FontWeight, value.FontWeight);
+            writer.WriteString(PropName_FontSize, value.FontSize);
+            writer.WriteString(PropName_LineHeight, value.LineHeight);
+            writer.WriteString(PropName_LetterSpacing, value.LetterSpacing);
+            writer.WriteString(PropName_TextTransform, value.TextTransform);
             writer.WriteEndObject();
         }
 
